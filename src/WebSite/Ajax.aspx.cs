@@ -15,7 +15,7 @@ public class Ajax : System.Web.UI.Page, System.Web.SessionState.IRequiresSession
     {
         if (Request.QueryString["ajax"] == "1")
         {
-            string s_id = Request.Cookies["ID"].Value;
+            string s_id = Request.Cookies["ID"]?.Value;
 
             System.Web.HttpCookie myCookie;
             myCookie = new System.Web.HttpCookie("LoginStatus", "1");
