@@ -21,7 +21,7 @@ public class Ajax : System.Web.UI.Page, System.Web.SessionState.IRequiresSession
             myCookie = new System.Web.HttpCookie("LoginStatus", "1");
             myCookie.Expires = System.DateTime.Now.AddYears(2);
             this.Response.Cookies.Add(myCookie);
-            var a_studentName = Request.Form["StudentName"];
+            var s_studentName = Request.Form["StudentName"];
             var s_displayedTxt = string.Format("{{Label2: \"{0}\"}}", Tools.Web.EncodeStringForJavaScript("123"));
             Tools.Web.ResponseJsObjectString(this, s_displayedTxt);
         }
